@@ -1,0 +1,34 @@
+using BestHTTP;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using ZendeTia.VREditor;
+
+namespace VL.Common
+{
+    public class ResourceManager
+    {
+        // 场景的切换函数定义
+        public delegate void OnSceneLoadFinish();
+
+        /// <summary>
+        /// Instance returns this field as it is, so it stays null until the field is assigned.
+        /// </summary>
+        private static ResourceManager m_instance;
+
+        public static ResourceManager Instance
+        {
+            get { return m_instance; }
+        }
+
+        public OnSceneLoadFinish m_dgSceneFinish;
+
+        /// <summary>
+        /// This starts as an empty string, not null, so it can be compared without a null check.
+        /// </summary>
+        private string m_CurLoadSceneName = "";
+        public AsyncOperation m_ao = null;
+        private float m_UnLoadAssetTimeTick = 0f;
+
+
+    }
+}
