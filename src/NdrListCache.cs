@@ -1,11 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using LitJson;
 using UnityEngine;
 using VL.Common;
-using VLEditorLogic.Scripts.CommonMsgBoxCore;
-using VLLogin;
 
 /// <summary>
 /// 资源数据缓存
@@ -19,11 +18,12 @@ public partial class NdrAssetListCache : MonoBehaviour
 
     private static NdrAssetListCache s_instance;
 
-    public static NdrAssetListCache Instance { get; }
+    public static NdrAssetListCache Instance { get { return s_instance; } }
 
 
     private NdrAssetListCache()
     {
+        s_instance = this;
         m_cacheFile = VLCommonMethods.GetNdrIdentityFilePath(this.GetType().Name);
         // This strips every hyphen in the whole path, directory names included, not just the file
         // name.
@@ -57,6 +57,22 @@ public partial class NdrAssetListCache : MonoBehaviour
             yield return null;
         }
         GenerateCacheFile();
+    }
+
+    // 开始监听数据下载
+    void Start()
+    {
+        StartCoroutine(MonitorDataDownLoad());
+    }
+
+    /// <summary>
+    /// Writes the tag map to the cache file as JSON, creating its folder when it is missing.
+    /// </summary>
+    private void GenerateCacheFile()
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(m_cacheFile));
+        File.WriteAllText(m_cacheFile, JsonMapper.ToJson(m_dictTagAssetData));
+        m_bGenerateCacheFileFinished = true;
     }
 
     // 生成缓存文件是否完成

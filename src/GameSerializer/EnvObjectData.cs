@@ -1,5 +1,7 @@
+using System;
 using System.Xml.Serialization;
 using UnityEngine;
+using VLEditorModule.Scripts.CommonMsgBoxCore;
 
 namespace GameSerializer
 {
@@ -28,13 +30,26 @@ namespace GameSerializer
         private string separator = ","; // 分隔符
 
         /// <summary>
-        /// XmlSerializer writes the colour through this property. The value is stored as given, and
-        /// ColorR, ColorG and ColorB are not set from it here.
+        /// XmlSerializer writes the colour through this property, e.g. "1,0.5,0". The value is
+        /// stored as given and also fills ColorR, ColorG and ColorB; with the wrong token count
+        /// they keep their old values.
         /// </summary>
         public string Color
         {
             get { return color; }
-            set { color = value; }
+            set
+            {
+                color = value;
+                string[] colorTokens = color.Split(new string[] { separator }, StringSplitOptions.RemoveEmptyEntries);
+                if (colorTokens.Length != 3)
+                {
+                    DebugLog.LogError("color Error");
+                    return;
+                }
+                ColorR = float.Parse(colorTokens[0]);
+                ColorG = float.Parse(colorTokens[1]);
+                ColorB = float.Parse(colorTokens[2]);
+            }
         }
 
         /// <summary>

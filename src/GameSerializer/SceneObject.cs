@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using UnityEngine;
-using VL.VLUtility;
 using VLEditorModule.Scripts.CommonMsgBoxCore;
 
 namespace GameSerializer

@@ -1,6 +1,4 @@
-using BestHTTP;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using ZendeTia.VREditor;
 
 namespace VL.Common
@@ -11,9 +9,9 @@ namespace VL.Common
         public delegate void OnSceneLoadFinish();
 
         /// <summary>
-        /// Instance returns this field as it is, so it stays null until the field is assigned.
+        /// Created once when the type is first used; Instance returns it.
         /// </summary>
-        private static ResourceManager m_instance;
+        private static ResourceManager m_instance = new ResourceManager();
 
         public static ResourceManager Instance
         {

@@ -1,12 +1,8 @@
 using Microsoft.Win32;
-using SimpleJSON;
 using System.Collections.Generic;
 using UnityEngine;
 using VL.Common;
-using VL.VLUtility;
-using VLEditorLogic.Scripts.CommonMsgBoxCore;
 using VLEditorModule;
-using VLEditorModule.UI;
 using VLResourceModule.script;
 
 namespace VLResourceModule.script

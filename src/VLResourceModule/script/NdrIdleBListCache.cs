@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using LitJson;
 using ZendeTia.VREditor;
-using VLEditorLogic.Scripts.CommonMsgBoxCore;
 using VL.Common;
 
 namespace VLResourceModule.script

@@ -1,11 +1,7 @@
-using CCYUxml_Client;
-using Common.Scripts;
 using LitJson;
 using System.Collections.Generic;
 using UnityEngine;
-using VLCommon.VLLogger;
 using VLResourceModule.script;
-using ZendeTia.NdNetworkHelper.VLResourceClient;
 using ZendeTia.VREditor;
 
 namespace VLResourceModule.script
@@ -20,9 +16,9 @@ namespace VLResourceModule.script
         private const string Folder = "NdAssetData";
 
         /// <summary>
-        /// Shared static slot; every reader sees the same object once it is assigned.
+        /// Shared instance, created once when the type is first used.
         /// </summary>
-        public static NdrSMActionListCache Instance;
+        public static NdrSMActionListCache Instance = new NdrSMActionListCache();
 
         private string m_cacheFile;
         private bool m_bGenerateCacheFileFinished;

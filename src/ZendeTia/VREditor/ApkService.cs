@@ -1,16 +1,7 @@
-using cmd;
-using Common.Scripts;
-using ComponentsInit;
 using LitJson;
-using msg;
-using NDMessageChannel;
 using System.Collections.Generic;
 using UnityEngine;
 using VLCommon;
-using VLCommon.VLLogger;
-using VLNetworkModule;
-using VLSceneModule;
-using VLUserModule;
 
 namespace ZendeTia.VREditor
 {
@@ -80,7 +71,7 @@ namespace ZendeTia.VREditor
 
         private void Awake()
         {
-            
+            instance = this;
         }
 
 

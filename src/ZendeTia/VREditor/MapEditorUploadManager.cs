@@ -1,23 +1,8 @@
 using System.Collections.Generic;
-using VLResFactory;
-using Sipc.CrossPlatformKits;
-using VLHttpClient;
 using VLCommon.Scripts;
 using VLCommon;
-using msg;
-using cmd;
-using NDMessageChannel;
-using VLUserModule;
-using lcapi;
-using Common.Scripts;
-using MessageHelper;
-using UnityEngine.SceneManagement;
 using UnityEngine;
 using ZendeTia.NdNetworkHelper.VLAssetClient;
-using VRSDKNdr;
-using VLNetworkModule;
-using ComponentsInit;
-using VLSceneModule;
 
 namespace ZendeTia.VREditor
 {
@@ -61,7 +46,7 @@ namespace ZendeTia.VREditor
             }
         }
 
-        static MapEditorUploadManager s_Instance;
+        static MapEditorUploadManager s_Instance = new MapEditorUploadManager();
 
         UploadFinished curFinished;
 

@@ -1,10 +1,7 @@
 using ZendeTia.VREditor;
 
-using Horizon;
 using System.Security.Cryptography;
 
-using VLCommon.VLLogger;
-using BestHTTP;
 using VLCommon.Scripts;
 using UnityEngine;
 
@@ -39,7 +36,7 @@ namespace ZendeTia.VREditor
         public bool isUploading = false;
 
 
-        private static NdUploadCenter instance;
+        private static NdUploadCenter instance = new NdUploadCenter();
 
         /// <summary>
         /// 资源相关URL
@@ -47,8 +44,7 @@ namespace ZendeTia.VREditor
         string resourceURL;
 
         /// <summary>
-        /// Returns whatever was last stored in the static field; nothing in this getter creates an
-        /// object.
+        /// Returns the shared upload center, created once when the type is first used.
         /// </summary>
         public static NdUploadCenter Instance
         {

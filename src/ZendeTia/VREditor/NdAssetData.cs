@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
 using VLCommon.Scripts;
-using VLResFactory;
-using VLHttpClient.NDRHttpClient.Upload;
-using VLResAPIWrapper;
 
 namespace ZendeTia.VREditor
 {

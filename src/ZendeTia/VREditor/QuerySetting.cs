@@ -5,10 +5,9 @@ namespace ZendeTia.VREditor
         public int QueryCount { get; set; }
 
         /// <summary>
-        /// Each read returns a brand-new object, so a QueryCount set through instance is lost on
-        /// the next read.
+        /// One shared object, so a QueryCount set through instance is still there on the next read.
         /// </summary>
-        public static QuerySetting instance { get { return new QuerySetting(); } }
+        public static QuerySetting instance { get; } = new QuerySetting();
 
     }
 }

@@ -1,4 +1,3 @@
-using VLHttpClient;
 
 namespace ZendeTia.VREditor
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
-using VLHttpClient;
 using VL.Common;
 using LitJson;
-using VL.VLResFactory;
 using System.Runtime.InteropServices;
-using VLEditorLogic.Scripts.CommonMsgBoxCore;
 using VLEditorModule.Scripts.CommonMsgBoxCore;
 
 
@@ -99,7 +96,7 @@ namespace VLEditorLogic.Scripts.LicenceCore
             public List<Licence> items;
         }
 
-        public static LicenceManager Instance;
+        public static LicenceManager Instance = new LicenceManager();
         
         private string _licenceRegex;
 

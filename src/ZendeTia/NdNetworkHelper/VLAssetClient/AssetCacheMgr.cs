@@ -1,12 +1,7 @@
-using CCYUxml_Client;
-using Common.Scripts;
 using System.Collections.Generic;
-using VLCommon.VLLogger;
 using VLResourceModule.model;
 using VLResourceModule.script;
 using VLCommon;
-using VLLocateHttpClient;
-using VLNetworkModule.HttpStruct;
 
 namespace ZendeTia.NdNetworkHelper.VLAssetClient
 {
@@ -16,7 +11,7 @@ namespace ZendeTia.NdNetworkHelper.VLAssetClient
     /// </summary>
     public class AssetCacheMgr
     {
-        private static AssetCacheMgr m_Instance;
+        private static AssetCacheMgr m_Instance = new AssetCacheMgr();
         public static AssetCacheMgr Instance
         {
             get { return m_Instance; }

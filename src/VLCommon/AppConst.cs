@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace VLCommon
+{
+    public static class AppConst
+    {
+        public static string PersistentPath { get { return Application.persistentDataPath; } }
+    }
+}

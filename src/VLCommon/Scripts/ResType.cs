@@ -1,0 +1,7 @@
+
+namespace VLCommon.Scripts
+{
+    public enum ResType
+    {
+    }
+}

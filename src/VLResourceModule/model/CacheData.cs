@@ -1,0 +1,7 @@
+
+namespace VLResourceModule.model
+{
+    public class CacheData
+    {
+    }
+}

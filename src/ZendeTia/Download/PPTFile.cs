@@ -1,0 +1,7 @@
+
+namespace ZendeTia.Download
+{
+    public class PPTFile
+    {
+    }
+}

@@ -1,0 +1,8 @@
+
+namespace ZendeTia.VREditor
+{
+    public enum ApkType
+    {
+        Mix
+    }
+}

@@ -1,0 +1,10 @@
+
+namespace ZendeTia.VREditor
+{
+    public class AssetsJson
+    {
+        public class iteminfo
+        {
+        }
+    }
+}

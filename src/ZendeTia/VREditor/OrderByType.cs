@@ -1,0 +1,7 @@
+
+namespace ZendeTia.VREditor
+{
+    public enum OrderByType
+    {
+    }
+}
