@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Xml.Serialization;
 using GameSerializer;
@@ -30,6 +31,31 @@ namespace VREditor.Tests
             Assert.Equal(1f, light.ColorR);
             Assert.Equal(0.5f, light.ColorG);
             Assert.Equal(0f, light.ColorB);
+        }
+
+        [Fact]
+        public void SavedSceneLoadsUnderDecimalCommaCulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                SceneObject sceneObject = new SceneObject();
+                sceneObject.Location = "1.5 0 -2";
+                sceneObject.Rotation = "0 90.5 0";
+                sceneObject.Scale = "0.5 1 1";
+                EnvLightData light = new EnvLightData();
+                light.Color = "1,0.5,0";
+
+                Assert.Equal(1.5f, sceneObject.LocationX);
+                Assert.Equal(90.5f, sceneObject.RotationY);
+                Assert.Equal(0.5f, sceneObject.ScaleX);
+                Assert.Equal(0.5f, light.ColorG);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Serialization;
 using UnityEngine;
 using VLEditorModule.Scripts.CommonMsgBoxCore;
@@ -46,9 +47,9 @@ namespace GameSerializer
                     DebugLog.LogError("color Error");
                     return;
                 }
-                ColorR = float.Parse(colorTokens[0]);
-                ColorG = float.Parse(colorTokens[1]);
-                ColorB = float.Parse(colorTokens[2]);
+                ColorR = float.Parse(colorTokens[0], CultureInfo.InvariantCulture);
+                ColorG = float.Parse(colorTokens[1], CultureInfo.InvariantCulture);
+                ColorB = float.Parse(colorTokens[2], CultureInfo.InvariantCulture);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -114,11 +115,11 @@ namespace GameSerializer
                     DebugLog.LogError("pos Error");
                     return;
                 }
-                // float.Parse follows the current culture and throws on a bad token. Components
-                // parsed before it stay assigned.
-                LocationX = float.Parse(locationTokens[0]);
-                LocationY = float.Parse(locationTokens[1]);
-                LocationZ = float.Parse(locationTokens[2]);
+                // Numbers are read with a '.' decimal point whatever the culture. A bad token
+                // throws, and components parsed before it stay assigned.
+                LocationX = float.Parse(locationTokens[0], CultureInfo.InvariantCulture);
+                LocationY = float.Parse(locationTokens[1], CultureInfo.InvariantCulture);
+                LocationZ = float.Parse(locationTokens[2], CultureInfo.InvariantCulture);
             }
         }
 
@@ -135,9 +136,9 @@ namespace GameSerializer
                     DebugLog.LogError("rot Error");
                     return;
                 }
-                RotationX = float.Parse(rotationTokens[0]);
-                RotationY = float.Parse(rotationTokens[1]);
-                RotationZ = float.Parse(rotationTokens[2]);
+                RotationX = float.Parse(rotationTokens[0], CultureInfo.InvariantCulture);
+                RotationY = float.Parse(rotationTokens[1], CultureInfo.InvariantCulture);
+                RotationZ = float.Parse(rotationTokens[2], CultureInfo.InvariantCulture);
             }
         }
 
@@ -153,9 +154,9 @@ namespace GameSerializer
                     DebugLog.LogError("scale Error");
                     return;
                 }
-                ScaleX = float.Parse(scaleTokens[0]);
-                ScaleY = float.Parse(scaleTokens[1]);
-                ScaleZ = float.Parse(scaleTokens[2]);
+                ScaleX = float.Parse(scaleTokens[0], CultureInfo.InvariantCulture);
+                ScaleY = float.Parse(scaleTokens[1], CultureInfo.InvariantCulture);
+                ScaleZ = float.Parse(scaleTokens[2], CultureInfo.InvariantCulture);
             }
         }
     }
